@@ -7,6 +7,7 @@ namespace CSharpFeatures
         static void Main(string[] args)
         {
             int a, b;
+            DayOfWeek day = DateTime.Now.DayOfWeek;
             try
             {
                 a = 0;
@@ -14,16 +15,14 @@ namespace CSharpFeatures
                 // zero at runtime rather than a constant.
                 b = 5 / a;
             }
-            catch (DivideByZeroException) when (DateTime.Now.DayOfWeek != DayOfWeek.Tuesday)
+            catch (DivideByZeroException) when (day != DayOfWeek.Tuesday)
             {
                 Console.WriteLine("Sorry, today is not Tuesday");
             }
-            catch (DivideByZeroException) when (DateTime.Now.DayOfWeek == DayOfWeek.Tuesday)
+            catch (DivideByZeroException) when (day == DayOfWeek.Tuesday)
             {
                 Console.WriteLine("Hurray It's Tuesday");
             }
-            // Each filter reads DateTime.Now separately, so a run at midnight can see different
-            // days and match neither handler, leaving the exception unhandled.
             Console.Read();
         }
     }
